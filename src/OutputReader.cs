@@ -7,6 +7,8 @@ using System.Threading;
 
 namespace AssemblyManager
 {
+	public delegate void OutputNotificationDelegate(string text);
+
 	/// <summary>
 	/// This class reads the output from a process asynchronously and invokes the provided delegate.
 	/// </summary>
