@@ -155,6 +155,7 @@ namespace AssemblyManager
 				// and 4.5 exist, 4.0 ends at y=42 and 4.5 follows it up the column.
 				if (cbFramework40.Visible == true)
 				{
+					cbFramework45.Location = cbFramework40.Location;
 					if (cbFramework35.Visible == true)
 					{
 						cbFramework40.Location = cbFramework35.Location;
@@ -512,9 +513,9 @@ namespace AssemblyManager
 				//If 2.0 is checked..
 				if (cbFramework20.Checked)
 				{
-					// 2.0 gets a comma when 40 or 35 is already in the list. With only 2.0 checked
-					// the result is "/framework:20".
-					framework += (framework.Contains("40")) ? ",20" : (framework.Contains("35")) ? ",20" : "20";
+					// 2.0 gets a comma when any framework is already in the list. With only 2.0
+					// checked the result is "/framework:20".
+					framework += (framework == "/framework:") ? "20" : ",20";
 				}
             }
             //Individual check for install/Uninstall Specified Version//
@@ -539,7 +540,7 @@ namespace AssemblyManager
 				//If 2.0 is checked..
 				if (cbFramework20.Checked)
 				{
-					framework += (framework.Contains("40")) ? ",20" : (framework.Contains("35")) ? ",20" : "20";
+					framework += (framework == "/framework:") ? "20" : ",20";
 				}
             }
             else
@@ -760,7 +761,7 @@ namespace AssemblyManager
         {
 			if ((cbFramework45.Enabled == true) && (cbFramework40.Enabled == true) && (cbFramework35.Enabled == true) && (cbFramework20.Enabled == true))
 			{
-				if (this.cbFramework20.Checked == true && (this.cbFramework35.Checked == true) && (this.cbFramework40.Checked == true) && (this.cbFramework45.Enabled == true))
+				if (this.cbFramework20.Checked == true && (this.cbFramework35.Checked == true) && (this.cbFramework40.Checked == true) && (this.cbFramework45.Checked == true))
 				{
 					this.cbFrameworkAll.CheckState = CheckState.Checked;
 				}

@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using Syncfusion.Install.Utils;
 using Xunit;
@@ -33,12 +34,42 @@ namespace AssemblyManager.Tests
 				Assert.False(cb35.Enabled);
 				Assert.False(cb35.Checked);
 				Assert.True(cb40.Checked && cb45.Checked);
+				// With 2.0 hidden every box moves up a row, 4.5 directly under 4.0.
+				Assert.Equal(cb40.Top - cb35.Top, cb45.Top - cb40.Top);
 
 				all.Checked = false;
 				Assert.False(cb40.Checked || cb45.Checked);
 				all.Checked = true;
 				Assert.True(cb40.Checked && cb45.Checked);
 				Assert.False(cb35.Checked);
+			}
+		}
+
+		[Fact]
+		public void AllIsIndeterminateWhenOnlyFourFiveIsCleared()
+		{
+			Sample.SetRuntimes(true, true, true, 378389);
+			using (Sample sample = new Sample(@"precompiledassemblies/<v>/2.0", @"precompiledassemblies/<v>/3.5", @"precompiledassemblies/<v>/4.0", @"precompiledassemblies/<v>/4.5"))
+			{
+				sample.Open();
+				Assert.Equal(CheckState.Checked, sample.Find<CheckBox>("cbFrameworkAll").CheckState);
+				sample.Find<CheckBox>("cbFramework45").Checked = false;
+				Assert.Equal(CheckState.Indeterminate, sample.Find<CheckBox>("cbFrameworkAll").CheckState);
+			}
+		}
+
+		[Fact]
+		public void SwitchesNameEachCheckedFramework()
+		{
+			Sample.SetRuntimes(true, true, true, 378389);
+			using (Sample sample = new Sample(@"precompiledassemblies/<v>/2.0", @"precompiledassemblies/<v>/3.5", @"precompiledassemblies/<v>/4.0", @"precompiledassemblies/<v>/4.5"))
+			{
+				sample.Open();
+				sample.Find<CheckBox>("cbFramework40").Checked = false;
+				sample.Find<CheckBox>("cbFramework35").Checked = false;
+				object[] switches = new object[4];
+				typeof(UserInterface).GetMethod("PerformAction", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sample.Window, switches);
+				Assert.Equal(new object[] { "/version:" + UIInfo.ESCurrentVersion, "/compilemode:prebuilt", "/action:install", "/framework:45,20" }, switches);
 			}
 		}
 
