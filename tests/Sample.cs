@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Threading;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -18,6 +20,10 @@ namespace AssemblyManager.Tests
 	{
 		public readonly string Root;
 		public UserInterface Window;
+		/// <summary>The button that answers each message box, and the texts of those answered.</summary>
+		public string Answer = "OK";
+		public readonly List<string> Messages = new List<string>();
+		System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer();
 
 		static Sample()
 		{
@@ -49,10 +55,43 @@ namespace AssemblyManager.Tests
 				ndp.CreateSubKey(@"v4\Full").SetValue("Release", release);
 		}
 
+		/// <summary>Puts the helper where the window finds it: in the current directory.</summary>
+		public void AddHelper()
+		{
+			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AssemblyManagerConsole.exe"), "AssemblyManagerConsole.exe");
+		}
+
 		public UserInterface Open()
 		{
 			Window = new UserInterface();
+			answerer.Interval = 50;
+			answerer.Tick += AnswerMessageBoxes;
+			answerer.Start();
 			return Window;
+		}
+
+		void AnswerMessageBoxes(object sender, EventArgs e)
+		{
+			foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != Window).ToArray())
+			{
+				// Mono's message box keeps its text in this field.
+				Messages.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box));
+				box.Controls.OfType<Button>().First(b => b.Text == Answer).PerformClick();
+			}
+		}
+
+		/// <summary>Clicks Perform Action and pumps the window's messages until the groups are enabled again.</summary>
+		public void Perform()
+		{
+			Find<Button>("btnPerform").PerformClick();
+			WaitFor(() => Find<GroupBox>("gbAction").Enabled);
+		}
+
+		public void WaitFor(Func<bool> done, int seconds = 60)
+		{
+			for (DateTime end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end; Thread.Sleep(10))
+				Application.DoEvents();
+			Assert.True(done());
 		}
 
 		public T Find<T>(string name) where T : Control
@@ -62,6 +101,7 @@ namespace AssemblyManager.Tests
 
 		public void Dispose()
 		{
+			answerer.Dispose();
 			if (Window != null)
 				Window.Dispose();
 		}
