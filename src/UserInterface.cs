@@ -328,7 +328,7 @@ namespace AssemblyManager
 			cbFramework35.Enabled					= false;
 			cbFramework20.Enabled					= false;
 			//Check for 4.5 and display..
-			if ((UIInfo.Frameworkversion45 == "45") && Directory.Exists(UIInfo.ESStudioPath + @"precompiledassemblies\" + UIInfo.ESCurrentVersion + "\\4.5") || Directory.Exists(UIInfo.ESStudioPath + @"precompiledassemblies\" + UIInfo.ESCurrentVersion + "\\Windows Phone\\8.0"))
+			if ((UIInfo.Frameworkversion45 == "45") && (Directory.Exists(UIInfo.ESStudioPath + @"precompiledassemblies\" + UIInfo.ESCurrentVersion + "\\4.5") || Directory.Exists(UIInfo.ESStudioPath + @"precompiledassemblies\" + UIInfo.ESCurrentVersion + "\\Windows Phone\\8.0")))
 			{
 				cbFrameworkAll.Enabled				= true;
 				cbFramework45.Enabled				= true;
@@ -336,7 +336,7 @@ namespace AssemblyManager
 				cbFramework45.Checked				= true;
 			}
 			//Check for 4.0 and display..
-			if ((UIInfo.Frameworkversion40 == "40") && Directory.Exists(UIInfo.ESStudioPath + @"precompiledassemblies\" + UIInfo.ESCurrentVersion + "\\4.0") || Directory.Exists(UIInfo.ESStudioPath + @"precompiledassemblies\" + UIInfo.ESCurrentVersion + "\\Windows Phone\\7.1"))
+			if ((UIInfo.Frameworkversion40 == "40") && (Directory.Exists(UIInfo.ESStudioPath + @"precompiledassemblies\" + UIInfo.ESCurrentVersion + "\\4.0") || Directory.Exists(UIInfo.ESStudioPath + @"precompiledassemblies\" + UIInfo.ESCurrentVersion + "\\Windows Phone\\7.1")))
 			{				
 				cbFrameworkAll.Enabled				= true;
 				cbFramework40.Enabled				= true;
