@@ -132,6 +132,10 @@ namespace AssemblyManager
 					cbFramework45.Location = cbFramework40.Location;
 					cbFramework40.Location = cbFramework35.Location;
 				}
+				else
+				{
+					cbFramework45.Location = cbFramework35.Location;
+				}
 			}
 			//Checking for .Net 2.0
 			if (Directory.Exists(UIInfo.ESStudioPath + @"precompiledassemblies\" + UIInfo.ESCurrentVersion + "\\2.0"))
@@ -168,7 +172,12 @@ namespace AssemblyManager
 				}
 				else if (cbFramework35.Visible == true)
 				{
+					cbFramework45.Location = cbFramework35.Location;
 					cbFramework35.Location = cbFramework20.Location;
+				}
+				else if (cbFramework45.Visible == true)
+				{
+					cbFramework45.Location = cbFramework20.Location;
 				}
 				else
 				{
