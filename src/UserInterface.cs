@@ -464,6 +464,7 @@ namespace AssemblyManager
 			}
 			catch (Exception Ex)
 			{
+				DisplayGeneralError();
 				if (File.Exists("AssemblyManager.log"))
 				{
 					File.AppendAllText("AssemblyManager.log", "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
@@ -698,6 +699,7 @@ namespace AssemblyManager
 						//this makes the process still running and this can be killed only through task manager
 						if (!p.HasExited)
 						{
+							Application.Idle -= new EventHandler(OnUpdateStatus);
 							this.KillProcess();
 							HideCancelButton();
 							DisplayStatusUpdate("Action has been cancelled.");
