@@ -41,7 +41,8 @@ namespace AssemblyManager
 		/// <summary>
 		/// Runs on the worker thread, so every callback goes through form.Invoke to reach the UI
 		/// thread. ReadLine blocks until a line arrives, so the exit check is only re-tested
-		/// between lines.
+		/// between lines. Once the output is closed ReadLine returns null, and the loop waits for
+		/// the process to exit.
 		/// </summary>
 		private void ThreadFunction()
 		{
@@ -52,7 +53,9 @@ namespace AssemblyManager
 				while (!process.HasExited)
 				{
 					s = output.ReadLine();
-					if (notificationDelegate != null)
+					if (s == null)
+						process.WaitForExit();
+					else if (notificationDelegate != null)
 						form.Invoke(notificationDelegate, new object[] { s });
 				}
 
