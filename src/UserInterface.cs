@@ -223,7 +223,7 @@ namespace AssemblyManager
 				{
 					foreach (DirectoryInfo dir1 in dirArr)
 					{
-						FrameworkDirectory = dir1.Name.ToString();
+						FrameworkDirectory = dir1.Name;
 						if (Directory.Exists(ESversionPath + "\\" + FrameworkDirectory + "\\debug"))
 						{
 							rbDebug.Enabled = true;
@@ -242,11 +242,11 @@ namespace AssemblyManager
 				// 65 asterisks.
 				if (File.Exists("AssemblyManager.log"))
 				{
-					File.AppendAllText("AssemblyManager.log", "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+					File.AppendAllText("AssemblyManager.log", "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message + "\r\n\r\n" + new string('*', 65));
 				}
 				else
 				{
-					File.WriteAllText("AssemblyManager.log", "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+					File.WriteAllText("AssemblyManager.log", "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message + "\r\n\r\n" + new string('*', 65));
 				}
 			}
 		}
@@ -467,11 +467,11 @@ namespace AssemblyManager
 				DisplayGeneralError();
 				if (File.Exists("AssemblyManager.log"))
 				{
-					File.AppendAllText("AssemblyManager.log", "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+					File.AppendAllText("AssemblyManager.log", "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message + "\r\n\r\n" + new string('*', 65));
 				}
 				else
 				{
-					File.WriteAllText("AssemblyManager.log", "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+					File.WriteAllText("AssemblyManager.log", "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message + "\r\n\r\n" + new string('*', 65));
 				}
 			}
 		}
@@ -632,11 +632,11 @@ namespace AssemblyManager
 				{
 					if (File.Exists("AssemblyManager.log"))
 					{
-						File.AppendAllText("AssemblyManager.log", "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+						File.AppendAllText("AssemblyManager.log", "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message + "\r\n\r\n" + new string('*', 65));
 					}
 					else
 					{
-						File.WriteAllText("AssemblyManager.log", "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+						File.WriteAllText("AssemblyManager.log", "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message + "\r\n\r\n" + new string('*', 65));
 					}
 				}
 			}
@@ -720,11 +720,11 @@ namespace AssemblyManager
 				{
 					if (File.Exists("AssemblyManager.log"))
 					{
-						File.AppendAllText("AssemblyManager.log", "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+						File.AppendAllText("AssemblyManager.log", "\r\n\r\nDate Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message + "\r\n\r\n" + new string('*', 65));
 					}
 					else
 					{
-						File.WriteAllText("AssemblyManager.log", "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message.ToString() + "\r\n\r\n" + new string('*', 65));
+						File.WriteAllText("AssemblyManager.log", "Date Time : " + DateTime.Now.ToString() + "\r\n\r\nError Details : " + Ex.Message + "\r\n\r\n" + new string('*', 65));
 					}
 				}
 			}
